@@ -15,8 +15,11 @@ public class LauncherTests {
     }
 
     [Fact]
-    public void StartsProgramWithArguments() =>
+    public void StartsProgramWithArguments() {
         Assert.Equal("I7ROOTW.EXE echo one two \none two\n", Run("echo", "one", "two"));
+        // An argument with a space reaches the program whole.
+        Assert.EndsWith("\n[one two]", Run("printf", "[%s]", "one two"));
+    }
 
     [Fact]
     public void WithoutProgramPrintsError() {
