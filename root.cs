@@ -2,7 +2,7 @@ internal class root {
     private static void Main(string[] i_arg_sx) {
         string s_type_x = "W";
         string s_args_x = "";
-        System.Diagnostics.Process i_Process_x = new System.Diagnostics.Process();
+        System.Diagnostics.Process i_Process_x;
         // Index starts at 1 because argument 0 is the program to run.
         int i_idx_x = 1;
 
